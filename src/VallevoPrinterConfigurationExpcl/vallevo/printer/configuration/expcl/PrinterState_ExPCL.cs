@@ -1,0 +1,125 @@
+using System;
+using Android.Runtime;
+
+namespace Vallevo.Printer.Configuration.Expcl {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='vallevo.printer.configuration.expcl']/class[@name='PrinterState_ExPCL']"
+	[global::Android.Runtime.Register ("vallevo/printer/configuration/expcl/PrinterState_ExPCL", DoNotGenerateAcw=true)]
+	public abstract class PrinterState_ExPCL : global::Vallevo.Printer.Configuration.Expcl.PrinterData_ExPCL
+	{
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("vallevo/printer/configuration/expcl/PrinterState_ExPCL", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PrinterState_ExPCL); }
+		}
+
+		protected PrinterState_ExPCL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='vallevo.printer.configuration.expcl']/class[@name='PrinterState_ExPCL']/constructor[@name='PrinterState_ExPCL' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public PrinterState_ExPCL ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (PrinterState_ExPCL)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static Delegate cb_queryPrinter_Lvallevo_connection_ConnectionBase_I;
+		static Delegate GetQueryPrinter_Lvallevo_connection_ConnectionBase_IHandler ()
+		{
+			if (cb_queryPrinter_Lvallevo_connection_ConnectionBase_I == null)
+				cb_queryPrinter_Lvallevo_connection_ConnectionBase_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_QueryPrinter_Lvallevo_connection_ConnectionBase_I);
+			return cb_queryPrinter_Lvallevo_connection_ConnectionBase_I;
+		}
+
+		static void n_QueryPrinter_Lvallevo_connection_ConnectionBase_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Vallevo.Printer.Configuration.Expcl.PrinterState_ExPCL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Vallevo.Connection.ConnectionBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.QueryPrinter (p0, p1);
+		}
+
+		static IntPtr id_queryPrinter_Lvallevo_connection_ConnectionBase_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='vallevo.printer.configuration.expcl']/class[@name='PrinterState_ExPCL']/method[@name='queryPrinter' and count(parameter)=2 and parameter[1][@type='vallevo.connection.ConnectionBase'] and parameter[2][@type='int']]"
+		[Register ("queryPrinter", "(Lvallevo/connection/ConnectionBase;I)V", "GetQueryPrinter_Lvallevo_connection_ConnectionBase_IHandler")]
+		public virtual unsafe void QueryPrinter (global::Vallevo.Connection.ConnectionBase p0, int p1)
+		{
+			if (id_queryPrinter_Lvallevo_connection_ConnectionBase_I == IntPtr.Zero)
+				id_queryPrinter_Lvallevo_connection_ConnectionBase_I = JNIEnv.GetMethodID (class_ref, "queryPrinter", "(Lvallevo/connection/ConnectionBase;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_queryPrinter_Lvallevo_connection_ConnectionBase_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "queryPrinter", "(Lvallevo/connection/ConnectionBase;I)V"), __args);
+			} finally {
+			}
+		}
+
+		static Delegate cb_update_Lvallevo_connection_ConnectionBase_I;
+		static Delegate GetUpdate_Lvallevo_connection_ConnectionBase_IHandler ()
+		{
+			if (cb_update_Lvallevo_connection_ConnectionBase_I == null)
+				cb_update_Lvallevo_connection_ConnectionBase_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_Update_Lvallevo_connection_ConnectionBase_I);
+			return cb_update_Lvallevo_connection_ConnectionBase_I;
+		}
+
+		static void n_Update_Lvallevo_connection_ConnectionBase_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Vallevo.Printer.Configuration.Expcl.PrinterState_ExPCL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Vallevo.Connection.ConnectionBase> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Update (p0, p1);
+		}
+
+		static IntPtr id_update_Lvallevo_connection_ConnectionBase_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='vallevo.printer.configuration.expcl']/class[@name='PrinterState_ExPCL']/method[@name='update' and count(parameter)=2 and parameter[1][@type='vallevo.connection.ConnectionBase'] and parameter[2][@type='int']]"
+		[Register ("update", "(Lvallevo/connection/ConnectionBase;I)V", "GetUpdate_Lvallevo_connection_ConnectionBase_IHandler")]
+		public virtual unsafe void Update (global::Vallevo.Connection.ConnectionBase p0, int p1)
+		{
+			if (id_update_Lvallevo_connection_ConnectionBase_I == IntPtr.Zero)
+				id_update_Lvallevo_connection_ConnectionBase_I = JNIEnv.GetMethodID (class_ref, "update", "(Lvallevo/connection/ConnectionBase;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_update_Lvallevo_connection_ConnectionBase_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "update", "(Lvallevo/connection/ConnectionBase;I)V"), __args);
+			} finally {
+			}
+		}
+	}
+}
