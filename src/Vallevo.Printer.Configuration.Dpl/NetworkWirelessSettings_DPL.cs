@@ -3,6 +3,8 @@ using Android.Runtime;
 
 namespace Vallevo.Printer.Configuration.Dpl {
 	public partial class NetworkWirelessSettings_DPL : global::Vallevo.Printer.Configuration.Dpl.PrinterState_DPL {
+		static Delegate cb_getDHCPUserClassOption, cb_getStaticSubnetMask, cb_getTCPPort, cb_getUDPPort, cb_getUseDNSSuffix, cb_getUseHexPSK, cb_getUseWPAGroupKeyEnable, cb_getWEPDataEncryption, cb_getWEPSelected, cb_getWiFiMACAddress, cb_getWiFiSecurityType, cb_getWiFiTestingModeEnable, cb_getWiFiType;
+		static IntPtr id_getDHCPUserClassOption, id_getStaticIPAddress, id_getStaticSubnetMask, id_getTCPPort, id_getUDPPort, id_getUseDNSSuffix, id_getUseHexPSK, id_getUseWPAGroupKeyEnable, id_getWEPDataEncryption, id_getWEPSelected, id_getWiFiMACAddress, id_getWiFiSecurityType, id_getWiFiTestingModeEnable, id_getWiFiType;
 		// Metadata.xml XPath method reference: path="/api/package[@name='vallevo.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL']/method[@name='getStaticIPAddress' and count(parameter)=0]"
 		public virtual unsafe string StaticIPAddress {
 			[Register ("getStaticIPAddress", "()Ljava/lang/String;", "GetGetStaticIPAddressHandler")]
@@ -497,7 +499,6 @@ namespace Vallevo.Printer.Configuration.Dpl {
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='vallevo.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL.AuthenticationTypeDPACValue']"
-		[global::Android.Runtime.Register ("vallevo/printer/configuration/dpl/NetworkWirelessSettings_DPL$AuthenticationTypeDPACValue", DoNotGenerateAcw=true)]
 		public sealed partial class AuthenticationTypeDPACValue : global::Java.Lang.Enum {
 			static IntPtr Auto_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='vallevo.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL.AuthenticationTypeDPACValue']/field[@name='Auto']"

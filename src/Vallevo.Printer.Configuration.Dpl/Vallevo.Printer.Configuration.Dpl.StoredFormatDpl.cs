@@ -78,7 +78,6 @@ namespace Vallevo.Printer.Configuration.Dpl {
 			return cb_getStoredFormats_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_GetStoredFormats_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Vallevo.Printer.Configuration.Dpl.StoredFormat_DPL __this = global::Java.Lang.Object.GetObject<global::Vallevo.Printer.Configuration.Dpl.StoredFormat_DPL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

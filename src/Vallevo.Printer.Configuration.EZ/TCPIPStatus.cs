@@ -12,10 +12,8 @@ namespace Vallevo.Printer.Configuration.EZ
 	/// <java-name>
 	/// vallevo/printer/configuration/ez/TCPIPStatus
 	/// </java-name>
-	[global::Android.Runtime.Register("vallevo/printer/configuration/ez/TCPIPStatus", DoNotGenerateAcw=true)]
 	public partial class TCPIPStatus : global::Vallevo.Printer.Configuration.EZ.PrinterState {
 
-		static IntPtr id_getPhase2Method;
 		/// <summary>
 		/// <para> This indicates the phase 2 authentication method. </para>
 		/// <para></para>
@@ -39,8 +37,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getPhase2Method_IsPresent;
-		static IntPtr id_getPhase2Method_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetPhase2Method_IsPresentHandler ()
 		{
@@ -79,8 +75,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getPowerSavingMode;
-		static IntPtr id_getPowerSavingMode;
 #pragma warning disable 0169
 		static Delegate GetGetPowerSavingModeHandler ()
 		{
@@ -119,8 +113,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getPowerSavingMode_IsPresent;
-		static IntPtr id_getPowerSavingMode_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetPowerSavingMode_IsPresentHandler ()
 		{
@@ -159,8 +151,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRadioDisabled;
-		static IntPtr id_getRadioDisabled;
 #pragma warning disable 0169
 		static Delegate GetGetRadioDisabledHandler ()
 		{
@@ -199,8 +189,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRadioDisabled_IsPresent;
-		static IntPtr id_getRadioDisabled_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetRadioDisabled_IsPresentHandler ()
 		{
@@ -239,7 +227,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRadioType;
 #pragma warning disable 0169
 		static Delegate GetGetRadioTypeHandler ()
 		{
@@ -255,7 +242,6 @@ namespace Vallevo.Printer.Configuration.EZ
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getRadioType;
 		/// <summary>
 		/// <para> This indicates whether the radio is enabled and what settings are currently being used on its network (i.e., "b" refers to the "B" service on the wireless network, which allows for a 11Mbps transfer of data ). </para>
 		/// <para></para>
@@ -279,8 +265,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRadioType_IsPresent;
-		static IntPtr id_getRadioType_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetRadioType_IsPresentHandler ()
 		{
@@ -319,8 +303,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRegisterToDNS;
-		static IntPtr id_getRegisterToDNS;
 #pragma warning disable 0169
 		static Delegate GetGetRegisterToDNSHandler ()
 		{
@@ -359,8 +341,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getRegisterToDNS_IsPresent;
-		static IntPtr id_getRegisterToDNS_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetRegisterToDNS_IsPresentHandler ()
 		{
@@ -399,8 +379,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getSignalQualityIndicator;
-		static IntPtr id_getSignalQualityIndicator;
 #pragma warning disable 0169
 		static Delegate GetGetSignalQualityIndicatorHandler ()
 		{
@@ -439,8 +417,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getSignalQualityIndicator_IsPresent;
-		static IntPtr id_getSignalQualityIndicator_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetSignalQualityIndicator_IsPresentHandler ()
 		{
@@ -479,8 +455,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStaticDNS;
-		static IntPtr id_getStaticDNS;
 #pragma warning disable 0169
 		static Delegate GetGetStaticDNSHandler ()
 		{
@@ -519,8 +493,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStaticDNS_IsPresent;
-		static IntPtr id_getStaticDNS_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetStaticDNS_IsPresentHandler ()
 		{
@@ -559,8 +531,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStationName;
-		static IntPtr id_getStationName;
 #pragma warning disable 0169
 		static Delegate GetGetStationNameHandler ()
 		{
@@ -599,8 +569,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStationName_IsPresent;
-		static IntPtr id_getStationName_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetStationName_IsPresentHandler ()
 		{
@@ -639,7 +607,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStationType;
 #pragma warning disable 0169
 		static Delegate GetGetStationTypeHandler ()
 		{
@@ -655,7 +622,6 @@ namespace Vallevo.Printer.Configuration.EZ
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getStationType;
 		/// <summary>
 		/// <para> This indicates the Network type of the station, whether it is "BSS" (standard wireless), or "Ad-Hoc" (peer to peer). </para>
 		/// <para></para>
@@ -679,8 +645,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getStationType_IsPresent;
-		static IntPtr id_getStationType_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetStationType_IsPresentHandler ()
 		{
@@ -719,8 +683,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getSubnetMask;
-		static IntPtr id_getSubnetMask;
 #pragma warning disable 0169
 		static Delegate GetGetSubnetMaskHandler ()
 		{
@@ -759,8 +721,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getSubnetMask_IsPresent;
-		static IntPtr id_getSubnetMask_IsPresent;
 #pragma warning disable 0169
 		static Delegate GetGetSubnetMask_IsPresentHandler ()
 		{
@@ -799,7 +759,6 @@ namespace Vallevo.Printer.Configuration.EZ
 			}
 		}
 
-		static Delegate cb_getTCPPrintingPort;
 #pragma warning disable 0169
 		static Delegate GetGetTCPPrintingPortHandler ()
 		{
@@ -807,6 +766,28 @@ namespace Vallevo.Printer.Configuration.EZ
 				cb_getTCPPrintingPort = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetTCPPrintingPort);
 			return cb_getTCPPrintingPort;
 		}
+
+		static long n_GetTCPPrintingPort (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Vallevo.Printer.Configuration.EZ.TCPIPStatus __this = global::Java.Lang.Object.GetObject<global::Vallevo.Printer.Configuration.EZ.TCPIPStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.TCPPrintingPort;
+		}
 #pragma warning restore 0169
+
+		public virtual unsafe long TCPPrintingPort {
+			[global::Android.Runtime.Register ("getTCPPrintingPort", "()J", "GetGetTCPPrintingPortHandler")]
+			get {
+				if (id_getTCPPrintingPort == IntPtr.Zero)
+					id_getTCPPrintingPort = JNIEnv.GetMethodID (class_ref, "getTCPPrintingPort", "()J");
+				try {
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallLongMethod  (Handle, id_getTCPPrintingPort);
+					else
+						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTCPPrintingPort", "()J"));
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Vallevo.Printer.Configuration.EZ {
-	[global::Android.Runtime.Register ("vallevo/printer/configuration/ez/TCPIPStatus", DoNotGenerateAcw=true)]
 	public partial class TCPIPStatus : global::Vallevo.Printer.Configuration.EZ.PrinterState {
 		// Metadata.xml XPath method reference: path="/api/package[@name='vallevo.printer.configuration.ez']/class[@name='TCPIPStatus']/method[@name='getDNS2Address' and count(parameter)=0]"
 		public virtual unsafe string DNS2Address {

@@ -6,7 +6,6 @@ namespace Vallevo.Printer.Configuration.Dpl
 	/// <java-name>
 	/// vallevo/printer/configuration/dpl/NetworkWirelessSettings_DPL
 	/// </java-name>
-	[global::Android.Runtime.Register ("vallevo/printer/configuration/dpl/NetworkWirelessSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class NetworkWirelessSettings_DPL : global::Vallevo.Printer.Configuration.Dpl.PrinterState_DPL {
 
 		/// <java-name>

@@ -6,9 +6,10 @@ using Android.Runtime;
 namespace Vallevo.Printer.Configuration.Dpl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='vallevo.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL']"
-	[global::Android.Runtime.Register ("vallevo/printer/configuration/dpl/NetworkWirelessSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class NetworkWirelessSettings_DPL : global::Vallevo.Printer.Configuration.Dpl.PrinterState_DPL
 	{
+		static Delegate cb_getInactiveTimeout, cb_getInnerAuthenticationType, cb_getLEAPUserID, cb_getLPDEnable, cb_getLPDPort, cb_getMTU, cb_getMaxActiveChannelDwellTime, cb_getMinActiveChannelDwellTime, cb_getNetworkType, cb_getPowerSavingMode, cb_getPreferredDNSServer, cb_getPrinterDNSName, cb_getRadioMode, cb_getRegionCode, cb_getRegisterToDNS, cb_getRegulatoryDomain, cb_getSecondaryDNSServer, cb_getShowSignalStrength, cb_getStaticGateway, cb_getStaticIPAddress;
+		static IntPtr id_getInactiveTimeout, id_getInnerAuthenticationType, id_getLEAPUserID, id_getLPDEnable, id_getLPDPort, id_getMTU, id_getMaxActiveChannelDwellTime, id_getMinActiveChannelDwellTime, id_getNetworkType, id_getPowerSavingMode, id_getPreferredDNSServer, id_getPrinterDNSName, id_getRadioMode, id_getRegionCode, id_getRegisterToDNS, id_getRegulatoryDomain, id_getSecondaryDNSServer, id_getShowSignalStrength, id_getStaticGateway;
 
 		static Delegate GetGetInactiveTimeoutHandler ()
 		{

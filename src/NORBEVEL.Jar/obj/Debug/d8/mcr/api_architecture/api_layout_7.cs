@@ -3,7 +3,11 @@ using Android.Runtime;
 
 namespace Vallevo.Printer.Configuration.EZ {
 	public partial class TCPIPStatus {
+		[global::Android.Runtime.Register ("vallevo/printer/configuration/ez/TCPIPStatus$EAPTypeValues", DoNotGenerateAcw=true)]
 		public sealed partial class EAPTypeValues : global::Java.Lang.Enum {
+			static IntPtr SIM_jfieldId, TLS_jfieldId, TLV_jfieldId, TTLS_jfieldId, Unknown_jfieldId, Unset_jfieldId;
+			internal static IntPtr java_class_handle;
+			static IntPtr id_value, id_valueOf_Ljava_lang_String_, id_values;
 
 			[global::Android.Runtime.Register ("SIM")]
 			public static global::Vallevo.Printer.Configuration.EZ.TCPIPStatus.EAPTypeValues Sim {
