@@ -1,7 +1,6 @@
 // Stand-in for Android's android.graphics.BitmapFactory (the Android host runtime), on javax.imageio.
 package android.graphics;
 
-import java.io.ByteArrayInputStream;
 import java.io.File;
 import java.io.IOException;
 import java.awt.image.BufferedImage;
@@ -12,16 +11,6 @@ public class BitmapFactory {
     public static Bitmap decodeFile(String pathName) {
         try {
             BufferedImage image = ImageIO.read(new File(pathName));
-            return image == null ? null : new Bitmap(image);
-        } catch (IOException e) {
-            return null;
-        }
-    }
-
-    /** The image in the bytes, or null where they can't be decoded. */
-    public static Bitmap decodeByteArray(byte[] data, int offset, int length) {
-        try {
-            BufferedImage image = ImageIO.read(new ByteArrayInputStream(data, offset, length));
             return image == null ? null : new Bitmap(image);
         } catch (IOException e) {
             return null;
