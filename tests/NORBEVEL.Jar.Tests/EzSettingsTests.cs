@@ -65,7 +65,8 @@ public class EzSettingsTests {
 		status.Update (connection, 2000);
 		Assert.Same (GeneralStatus.PrinterStatusValue.Unknown, status.PrinterStatus);
 		Assert.True (status.PrinterStatus_IsPresent);
-		Assert.Throws<Java.Lang.Throwable> (() => new ListFilesLong ().Update (connection, 2000));
+		var bad = Assert.Throws<Java.Lang.Throwable> (() => new ListFilesLong ().Update (connection, 2000));
+		Assert.Equal ("java/lang/IllegalArgumentException", bad.JavaClassName);
 		connection.Close ();
 	}
 }

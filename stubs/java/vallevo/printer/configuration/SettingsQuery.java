@@ -5,6 +5,7 @@ package vallevo.printer.configuration;
 import java.io.ByteArrayOutputStream;
 import java.io.IOException;
 import java.lang.reflect.Field;
+import java.lang.reflect.InvocationTargetException;
 import java.lang.reflect.ParameterizedType;
 import java.lang.reflect.Constructor;
 import java.nio.charset.StandardCharsets;
@@ -79,6 +80,8 @@ public final class SettingsQuery {
                         field.setBoolean(target, reply.containsKey(key.substring(0, key.length() - "_IsPresent".length())));
                     else
                         field.set(target, value(field, key, reply.get(key)));
+                } catch (InvocationTargetException e) {
+                    throw e.getCause() instanceof RuntimeException r ? r : new IllegalStateException(e.getCause());
                 } catch (ReflectiveOperationException e) {
                     throw new IllegalStateException(e);
                 }
