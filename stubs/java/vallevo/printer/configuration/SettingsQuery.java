@@ -63,7 +63,7 @@ public final class SettingsQuery {
 
     /**
      * Sets the fields named m_Key of the object and of its superclasses from the reply's values,
-     * by the field's type: text, whole numbers, true/false, an enum constant by its name, a list (an item
+     * by the field's type: text, numbers, true/false, an enum constant by its name, a list (an item
      * a line, made by the item class's constructor from text); m_Key_IsPresent says whether Key was
      * there. A key that is not there gives null, 0, false, or the enum's Unknown where it has one; a
      * value that names no constant gives Unknown too, and throws where there is none.
@@ -99,10 +99,12 @@ public final class SettingsQuery {
                 return text == null ? 0L : Long.parseLong(text);
             if (type == int.class)
                 return text == null ? 0 : Integer.parseInt(text);
+            if (type == float.class)
+                return text == null ? 0f : Float.parseFloat(text);
             if (type == boolean.class)
                 return text != null && flag(text);
         } catch (NumberFormatException e) {
-            throw new IllegalArgumentException(key + ": not a whole number: " + text);
+            throw new IllegalArgumentException(key + ": not a number: " + text);
         }
         if (type.isEnum())
             return constant(type, key, text);

@@ -10,18 +10,18 @@ package vallevo.printer.configuration.dpl;
  */
 public class PrintSettings_DPL extends PrinterState_DPL {
     private long m_BackupDelay;
-    private String m_BackupSpeed;
+    private float m_BackupSpeed;
     private long m_ColFineTune;
     private long m_ColOffset;
     private long m_Contrast;
     private long m_Darkness;
-    private String m_FeedSpeed;
+    private float m_FeedSpeed;
     private long m_Heat;
     private long m_PresentFineTune;
-    private String m_PrintSpeed;
+    private float m_PrintSpeed;
     private long m_RowFineTune;
     private long m_RowOffSet;
-    private String m_SlewSpeed;
+    private float m_SlewSpeed;
 
     public PrintSettings_DPL() {
     }
@@ -31,7 +31,7 @@ public class PrintSettings_DPL extends PrinterState_DPL {
     }
 
     public float getBackupSpeed() {
-        return speed(m_BackupSpeed);
+        return m_BackupSpeed;
     }
 
     public long getColFineTune() {
@@ -51,7 +51,7 @@ public class PrintSettings_DPL extends PrinterState_DPL {
     }
 
     public float getFeedSpeed() {
-        return speed(m_FeedSpeed);
+        return m_FeedSpeed;
     }
 
     public long getHeat() {
@@ -63,7 +63,7 @@ public class PrintSettings_DPL extends PrinterState_DPL {
     }
 
     public float getPrintSpeed() {
-        return speed(m_PrintSpeed);
+        return m_PrintSpeed;
     }
 
     public long getRowFineTune() {
@@ -75,11 +75,6 @@ public class PrintSettings_DPL extends PrinterState_DPL {
     }
 
     public float getSlewSpeed() {
-        return speed(m_SlewSpeed);
-    }
-
-    /** A speed from the reply's text (SettingsQuery takes whole numbers only); 0 where none. */
-    private static float speed(String text) {
-        return text == null ? 0f : Float.parseFloat(text);
+        return m_SlewSpeed;
     }
 }
