@@ -3,8 +3,6 @@
 package vallevo.printer;
 
 abstract class ExPCLParameters extends Parameters {
-    int horizontalMultiplier = 1;
-    int verticalMultiplier = 1;
     /** Quarter turns clockwise (page mode's setRotation; line mode's stay 0). */
     int quarterTurns;
 

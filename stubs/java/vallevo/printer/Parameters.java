@@ -2,4 +2,7 @@
 package vallevo.printer;
 
 public abstract class Parameters {
+    /** Times a character's width and height: set through the subclasses, read by the documents. */
+    int horizontalMultiplier = 1;
+    int verticalMultiplier = 1;
 }

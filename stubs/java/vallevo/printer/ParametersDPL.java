@@ -2,7 +2,7 @@
 // (rotation, multipliers, bar widths, symbol sets, units, incrementing) that DocumentDPL's calls take.
 package vallevo.printer;
 
-public class ParametersDPL extends RecordMultipliers {
+public class ParametersDPL extends Parameters {
     private Alignment m_Alignment = Alignment.Left;
     private DoubleByteSymbolSet m_DBSymbolSet;
     private SingleByteSymbolSet m_SBSymbolSet;
@@ -292,10 +292,4 @@ public class ParametersDPL extends RecordMultipliers {
             return value;
         }
     }
-}
-
-/** The multipliers that ParametersDPL only sets, where DocumentDPL reads them. */
-abstract class RecordMultipliers extends Parameters {
-    int horizontalMultiplier = 1;
-    int verticalMultiplier = 1;
 }

@@ -6,8 +6,6 @@ import java.util.Objects;
 
 public class ParametersEZ extends Parameters {
     private String font;
-    private int horizontalMultiplier = 1;
-    private int verticalMultiplier = 1;
     private Alignment alignment = Alignment.Left;
     private Rotation rotate = Rotation.Rotate_0;
 

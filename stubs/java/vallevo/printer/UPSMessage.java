@@ -2,7 +2,10 @@
 // MaxiCode holds ("[)>" RS "01" GS "96" postal code GS country GS class GS tracking number GS "UPSN" ...).
 package vallevo.printer;
 
-public class UPSMessage extends CarrierMessage {
+public class UPSMessage {
+    /** The message as the symbol holds it, where DocumentDPL reads it. */
+    final String text;
+
     /**
      * The fields in the order the message holds them: ship-to postal code (9 digits in the US, else up to 6
      * characters), ISO 3166 country code, UPS class of service, tracking number, UPS shipper number, day of
@@ -12,20 +15,11 @@ public class UPSMessage extends CarrierMessage {
     public UPSMessage(String postalCode, int countryCode, int serviceClass, String trackingNumber,
             String shipperNumber, int julianDay, String shipmentId, int packageNumber, int packageCount, int weight,
             boolean addressValidated, String address, String city, String state) {
-        super(String.join(String.valueOf(Document.GS),
+        text = String.join(String.valueOf(Document.GS),
                 "[)>" + Document.RS + "01", "96" + postalCode, String.format("%03d", countryCode),
                 String.format("%03d", serviceClass), trackingNumber, "UPSN", shipperNumber,
                 String.format("%03d", julianDay), shipmentId, packageNumber + "/" + packageCount,
                 String.valueOf(weight), addressValidated ? "Y" : "N", address, city, state)
-                + Document.RS + Document.EOT);
-    }
-}
-
-/** The text of a carrier message, where DocumentDPL reads it. */
-abstract class CarrierMessage {
-    final String text;
-
-    CarrierMessage(String text) {
-        this.text = text;
+                + Document.RS + Document.EOT;
     }
 }
