@@ -1,13 +1,19 @@
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using Vallevo.Connection;
+using Vallevo.Printer;
 using Xunit;
 
 namespace NORBEVEL.Jar.Tests;
 
 public class ConnectionTests {
-	static readonly byte [] Job = Encoding.Latin1.GetBytes ("\u0002L\r\n1911A1000100010HELLO\r\nE\r\n");
+	static byte [] Label ()
+	{
+		var label = new DocumentDPL ();
+		label.WriteTextInternalBitmapped ("HELLO", 2, 10, 10);
+		label.WriteBox (5, 5, 300, 100, 2, 2);
+		return label.GetDocumentData ();
+	}
 
 	[Fact]
 	public void TcpClientSendsTheJobWhole ()
@@ -15,9 +21,10 @@ public class ConnectionTests {
 		using var printer = new TestPrinter ();
 		var connection = Connection_TCP.CreateClient ("127.0.0.1", printer.Port);
 		connection.Open ();
-		connection.Write (Job);
+		byte [] job = Label ();
+		connection.Write (job);
 		connection.Close ();
-		Assert.Equal (Job, printer.Captured (Job.Length));
+		Assert.Equal (job, printer.Captured (job.Length));
 	}
 
 	[Fact]
@@ -26,32 +33,39 @@ public class ConnectionTests {
 		using var printer = new TestPrinter ();
 		var connection = Connection_UDP.CreateClient ("127.0.0.1", printer.Port);
 		connection.Open ();
-		connection.Write (Job);
+		byte [] job = Label ();
+		connection.Write (job);
 		connection.Close ();
-		Assert.Equal (Job, printer.Captured (Job.Length));
+		Assert.Equal (job, printer.Captured (job.Length));
 	}
 
 	[Fact]
 	public void TcpServerReadsWhatAClientSends ()
 	{
 		int port = FreePort ();
-		var server = Connection_TCP.CreateServer (port);
+		byte [] job = Label ();
 		var client = Task.Run (() => {
-			using var socket = new TcpClient ();
-			for (int i = 0; !socket.Connected; i++) {
-				try { socket.Connect (IPAddress.Loopback, port); } catch (SocketException) when (i < 100) { Thread.Sleep (20); }
+			var connection = Connection_TCP.CreateClient ("127.0.0.1", port);
+			for (int i = 0; ; i++) {
+				try {
+					connection.Open ();
+					break;
+				} catch (Java.Lang.Throwable) when (i < 100) {
+					Thread.Sleep (20);
+				}
 			}
-			socket.GetStream ().Write (Job);
-			Thread.Sleep (200);
+			connection.Write (job);
+			return connection;
 		});
+		var server = Connection_TCP.CreateServer (port);
 		server.Open ();
 		var received = new List<byte> ();
 		var until = DateTime.UtcNow.AddSeconds (5);
-		while (received.Count < Job.Length && DateTime.UtcNow < until)
+		while (received.Count < job.Length && DateTime.UtcNow < until)
 			received.AddRange (server.Read ());
-		client.Wait ();
+		client.Result.Close ();
 		server.Close ();
-		Assert.Equal (Job, received);
+		Assert.Equal (job, received);
 	}
 
 	[Fact]
