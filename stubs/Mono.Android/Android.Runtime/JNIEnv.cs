@@ -29,7 +29,7 @@ namespace Android.Runtime {
 		[ThreadStatic] static IntPtr env;
 
 		/// <summary>The calling thread's JNIEnv*, starting the JVM and attaching the thread on first use.</summary>
-		public static IntPtr Handle {
+		internal static IntPtr Handle {
 			get {
 				if (env == IntPtr.Zero)
 					env = Attach ();
@@ -163,21 +163,21 @@ namespace Android.Runtime {
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => FindClass (Java.Interop.TypeManager.JavaName (type));
+		internal static IntPtr FindClass (Type type) => FindClass (Java.Interop.TypeManager.JavaName (type));
 
 		internal static IntPtr GetSuperclass (IntPtr jclass) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (GetSuperclassIndex)) (Handle, jclass);
 
-		public static IntPtr GetObjectClass (IntPtr jobject) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (GetObjectClassIndex)) (Handle, jobject);
+		internal static IntPtr GetObjectClass (IntPtr jobject) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (GetObjectClassIndex)) (Handle, jobject);
 
-		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject == IntPtr.Zero ? IntPtr.Zero : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (NewGlobalRefIndex)) (Handle, jobject);
+		internal static IntPtr NewGlobalRef (IntPtr jobject) => jobject == IntPtr.Zero ? IntPtr.Zero : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (NewGlobalRefIndex)) (Handle, jobject);
 
-		public static void DeleteGlobalRef (IntPtr jobject)
+		internal static void DeleteGlobalRef (IntPtr jobject)
 		{
 			if (jobject != IntPtr.Zero)
 				((delegate* unmanaged<IntPtr, IntPtr, void>) Fn (DeleteGlobalRefIndex)) (Handle, jobject);
 		}
 
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject == IntPtr.Zero ? IntPtr.Zero : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (NewLocalRefIndex)) (Handle, jobject);
+		internal static IntPtr NewLocalRef (IntPtr jobject) => jobject == IntPtr.Zero ? IntPtr.Zero : ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (NewLocalRefIndex)) (Handle, jobject);
 
 		public static void DeleteLocalRef (IntPtr jobject)
 		{
@@ -185,7 +185,7 @@ namespace Android.Runtime {
 				((delegate* unmanaged<IntPtr, IntPtr, void>) Fn (DeleteLocalRefIndex)) (Handle, jobject);
 		}
 
-		public static bool IsSameObject (IntPtr a, IntPtr b) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (IsSameObjectIndex)) (Handle, a, b) != 0;
+		internal static bool IsSameObject (IntPtr a, IntPtr b) => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (IsSameObjectIndex)) (Handle, a, b) != 0;
 
 		public static IntPtr ToLocalJniHandle (Android.Runtime.IJavaObject value) => value == null ? IntPtr.Zero : NewLocalRef (value.Handle);
 
@@ -299,8 +299,6 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualBooleanMethod (jobject, jclass, jmethod, (JValue*) null);
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, sbyte>) Fn (CallNonvirtualMethodA, Byte_)) (Handle, jobject, jclass, jmethod, parms));
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualByteMethod (jobject, jclass, jmethod, (JValue*) null);
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, char>) Fn (CallNonvirtualMethodA, Char_)) (Handle, jobject, jclass, jmethod, parms));
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualCharMethod (jobject, jclass, jmethod, (JValue*) null);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) Fn (CallNonvirtualMethodA, Int_)) (Handle, jobject, jclass, jmethod, parms));
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualIntMethod (jobject, jclass, jmethod, (JValue*) null);
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, long>) Fn (CallNonvirtualMethodA, Long_)) (Handle, jobject, jclass, jmethod, parms));
@@ -315,18 +313,8 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStaticObjectMethod (jclass, jmethod, p); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) Fn (CallStaticMethodA, Boolean_)) (Handle, jclass, jmethod, parms)) != 0;
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => CallStaticBooleanMethod (jclass, jmethod, (JValue*) null);
-		public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, sbyte>) Fn (CallStaticMethodA, Byte_)) (Handle, jclass, jmethod, parms));
-		public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) => CallStaticByteMethod (jclass, jmethod, (JValue*) null);
-		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, char>) Fn (CallStaticMethodA, Char_)) (Handle, jclass, jmethod, parms));
-		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) => CallStaticCharMethod (jclass, jmethod, (JValue*) null);
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Fn (CallStaticMethodA, Int_)) (Handle, jclass, jmethod, parms));
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => CallStaticIntMethod (jclass, jmethod, (JValue*) null);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) Fn (CallStaticMethodA, Long_)) (Handle, jclass, jmethod, parms));
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => CallStaticLongMethod (jclass, jmethod, (JValue*) null);
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, float>) Fn (CallStaticMethodA, Float_)) (Handle, jclass, jmethod, parms));
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => CallStaticFloatMethod (jclass, jmethod, (JValue*) null);
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (CallStaticMethodA, Void_)) (Handle, jclass, jmethod, parms); Check (); }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStaticVoidMethod (jclass, jmethod, (JValue*) null);
+		internal static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) Fn (CallStaticMethodA, Int_)) (Handle, jclass, jmethod, parms));
+		internal static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => CallStaticIntMethod (jclass, jmethod, (JValue*) null);
 
 		// ---- fields
 
@@ -373,7 +361,7 @@ namespace Android.Runtime {
 
 		// ---- arrays: byte[] as Java byte[], string[] and peers as Java object arrays
 
-		public static int GetArrayLength (IntPtr array) => ((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (GetArrayLengthIndex)) (Handle, array);
+		internal static int GetArrayLength (IntPtr array) => ((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (GetArrayLengthIndex)) (Handle, array);
 
 		public static IntPtr NewArray (byte [] array)
 		{
